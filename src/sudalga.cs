@@ -11,6 +11,7 @@ public class sudalga : MonoBehaviour
 	// Use this for initialization
 	void Start ()
 	{
+		mat = renderer.material;
 	}
 	
 	// Update is called once per frame
@@ -45,5 +46,6 @@ public class sudalga : MonoBehaviour
 
 	void IsikDegis(float s)
 	{
+		mat.mainTextureOffset = new Vector2 (s, 0);
 	}
 }
