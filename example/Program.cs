@@ -11,7 +11,7 @@ foreach (var message in new[] { "Awake", "Start", "Update", "Update", "Update" }
 		script.SendMessage (message);
 admob.Show ();
 AndroidAdMobController.instance.InterstitialLoaded ();
-Console.WriteLine ($@"horse: clips {string.Join (", ", horse.sanim)}; chosen playing: {horse.animation.IsPlaying (horse.sanim [horse.anim_i])}
+Console.WriteLine ($@"horse: clips {string.Join (", ", horse.sanim)}; playing: {string.Join (", ", horse.sanim.FindAll (horse.animation.IsPlaying))}
 water: height {water.transform.position.y}, light {water.renderer.material.mainTextureOffset.x}
 banner shown: {AndroidAdMobController.instance.banner.IsOnScreen}; gecis_m {Ana.gecis_m}
 analytics: {string.Join ("; ", AndroidGoogleAnalytics.instance.hits)}
